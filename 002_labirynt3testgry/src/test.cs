@@ -1,0 +1,16 @@
+using System.Threading;
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+
+namespace labirynt_3__test_gry
+{
+    static class test
+    {
+        static test()
+        {
+            // Static constructor runs once, blocking the first accessing thread four seconds.
+            Thread.Sleep(4000);
+        }
+    }
+}
