@@ -4,6 +4,8 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using System.IO.IsolatedStorage;
 using System.IO;
+using Poziomy = labirynt_3__test_gry;
+using Enemys = labirynt_3__test_gry;
 
 namespace labirynt_3__test_gry
 {

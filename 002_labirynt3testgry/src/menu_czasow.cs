@@ -80,26 +80,26 @@ namespace labirynt_3__test_gry
         {
             // Reloads once on entering Game_end; the flag is re-armed only after the state leaves
             // Game_end, so saved times are not re-read every frame.
-            if (Game1.StanGry == Game1.game_stan.Game_end && refresh)
+            if (Game1.StanGry == game_stan.Game_end && refresh)
             {
                 reload();
                 refresh = false;
             }
-            else if (Game1.StanGry != Game1.game_stan.Game_end && refresh == false)
+            else if (Game1.StanGry != game_stan.Game_end && refresh == false)
             {
                 refresh = true;
             }
 
-            if (Game1.StanGry == Game1.game_stan.Game_end)
+            if (Game1.StanGry == game_stan.Game_end)
             {
                 if (Keyboard.GetState().IsKeyDown(Keys.Escape))
-                    Game1.StanGry = Game1.game_stan.Game_menu_plansz;
+                    Game1.StanGry = game_stan.game_menu;
             }
         }
 
         public static void Draw(SpriteBatch spritebatch)
         {
-            if (Game1.StanGry == Game1.game_stan.Game_end)
+            if (Game1.StanGry == game_stan.Game_end)
             {
 
                 spritebatch.Draw(Game1.backgorund_kula, new Rectangle(0, 0, 200, 200), Color.White * 0.5f);

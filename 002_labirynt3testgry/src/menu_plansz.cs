@@ -246,7 +246,7 @@ namespace labirynt_3__test_gry
                     }
                     else
                     {
-                        Game1.StanGry = Game1.game_stan.game_menu;
+                        Game1.StanGry = game_stan.game_menu;
                     }
                     on2 = false;
                 }
@@ -335,7 +335,7 @@ namespace labirynt_3__test_gry
                 // The pressed flag is cleared before the state change so that the button does not
                 // fire again when this screen is next shown.
                 powrot.wcisniety = false;
-                Game1.StanGry = Game1.game_stan.Game_inGame;
+                Game1.StanGry = game_stan.Game_inGame;
             }
         }
 

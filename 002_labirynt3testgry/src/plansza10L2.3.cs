@@ -7,7 +7,7 @@ namespace labirynt_3__test_gry
     /// Level data provider whose lists are all empty: each call builds a new list, so a caller may
     /// add to the result without affecting later calls.
     /// </summary>
-    class plansza10L2
+    partial class plansza10L2
     {
          /// <summary>
          /// Returns an empty list, so this level has no torches.

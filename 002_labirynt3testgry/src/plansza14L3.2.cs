@@ -7,7 +7,7 @@ namespace labirynt_3__test_gry
     /// The class has no fields, so every call to getsciany builds the same layout from scratch and
     /// one call cannot affect another.
     /// </summary>
-    class plansza14L3
+    partial class plansza14L3
     {
         /// <summary>
         /// Each wall is a 32 by 32 Rectangle whose X and Y give its top-left corner in pixels.

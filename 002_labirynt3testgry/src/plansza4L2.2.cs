@@ -8,7 +8,7 @@ namespace labirynt_3__test_gry
     /// Holds one level's wall layout as hard-coded grid cells and keeps no state of its own.
     /// Changing the level means editing the cell list in getsciany.
     /// </summary>
-    class plansza4L2
+    partial class plansza4L2
     {
         /// <summary>
         /// Builds a new list of new sciana objects on every call, so two calls give two separate

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -13,7 +12,7 @@ namespace labirynt_3__test_gry
     /// Level data for this board: each getter builds a fresh list on every call, and all three
     /// lists come back empty, so the level has no torches, doors or switches.
     /// </summary>
-    class plansza4L2
+    partial class plansza4L2
     {
         /// <summary>
         /// Returns a new empty list; callers may add to it without touching any shared state.

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 
@@ -12,7 +11,7 @@ namespace labirynt_3__test_gry
     /// Holds the fixed wall layout of this board. The class has no fields, so the result depends
     /// only on the literals in getsciany.
     /// </summary>
-    class plansza4L3
+    partial class plansza4L3
     {
         /// <summary>
         /// Returns 1024 wall tiles, one for each Add call below, in the order they are added. Every

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 
 namespace labirynt_3__test_gry
 {
@@ -13,7 +11,7 @@ namespace labirynt_3__test_gry
     /// Holds no fields; everything this stage's floor needs is built inside getpodloga, so there is
     /// nothing to set up or reset between calls.
     /// </summary>
-    class plansza4L3
+    partial class plansza4L3
     {
         /// <summary>
         /// Every call returns a new list of newly constructed podloga objects, so two calls never

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -15,7 +13,7 @@ namespace labirynt_3__test_gry
     /// Holds no fields; the whole layout is the fixed coordinates passed to each block in
     /// getsciany.
     /// </summary>
-    class plansza5L2
+    partial class plansza5L2
     {
         /// <summary>
         /// Funkcja generująca ściany planszy 5L2

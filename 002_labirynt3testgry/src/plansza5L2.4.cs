@@ -1,17 +1,14 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using Microsoft.Xna.Framework.Net;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace labirynt_3__test_gry
 {
-    class plansza5L2
+    partial class plansza5L2
     {
         /// <summary>
         /// Each call builds a new empty list, so a caller may add torches to it without changing

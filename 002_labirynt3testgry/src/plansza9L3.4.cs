@@ -7,7 +7,7 @@ namespace labirynt_3__test_gry
     /// Level layout data: every getter builds a fresh list on each call, so callers own the result
     /// and may change it freely.
     /// </summary>
-    class plansza9L3
+    partial class plansza9L3
     {
         /// <summary>
         /// This level has no torches, so an empty list is returned rather than null.
