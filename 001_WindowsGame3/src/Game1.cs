@@ -520,17 +520,17 @@ namespace WindowsGame3
             {
                 proces_zapisywania=false;
                 //tworzenie katalogu
-                if (!Directory.Exists(Directory.GetCurrentDirectory() + "\\mod"))
+                if (!Directory.Exists(Directory.GetCurrentDirectory() + "/mod"))
                 {
-                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\mod");
+                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "/mod");
                 }
-                if (!Directory.Exists(Directory.GetCurrentDirectory() + "\\mod\\lvl"))
+                if (!Directory.Exists(Directory.GetCurrentDirectory() + "/mod/lvl"))
                 {
-                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\mod\\lvl");
+                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "/mod/lvl");
                 }
-                if (!Directory.Exists(Directory.GetCurrentDirectory() + "\\mod\\lvl\\twoje plansze\\"))
+                if (!Directory.Exists(Directory.GetCurrentDirectory() + "/mod/lvl/twoje plansze/"))
                 {
-                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\mod\\lvl\\twoje plansze\\");
+                    Directory.CreateDirectory(Directory.GetCurrentDirectory() + "/mod/lvl/twoje plansze/");
                 }
                 // Finds the lowest number n, starting at 1, for which n.DL3 does not exist yet.
                 // For example, if 1.DL3 and 2.DL3 exist, the level is saved as 3.DL3, so earlier
@@ -539,8 +539,8 @@ namespace WindowsGame3
                 do
                 {
                     mk++;
-                } while (File.Exists(Directory.GetCurrentDirectory() + "\\mod\\lvl\\twoje plansze\\" + mk + ".DL3"));
-                path_ini = Directory.GetCurrentDirectory() + "\\mod\\lvl\\twoje plansze\\" + mk + ".DL3";
+                } while (File.Exists(Directory.GetCurrentDirectory() + "/mod/lvl/twoje plansze/" + mk + ".DL3"));
+                path_ini = Directory.GetCurrentDirectory() + "/mod/lvl/twoje plansze/" + mk + ".DL3";
 
 
 
@@ -649,8 +649,8 @@ namespace WindowsGame3
                     do
                     {
                         mo++;
-                    } while (File.Exists(Directory.GetCurrentDirectory() + "\\plansza" + mo + ".txt"));
-                    TextWriter writer = new StreamWriter(Directory.GetCurrentDirectory() + "\\plansza" + mo + ".txt");
+                    } while (File.Exists(Directory.GetCurrentDirectory() + "/plansza" + mo + ".txt"));
+                    TextWriter writer = new StreamWriter(Directory.GetCurrentDirectory() + "/plansza" + mo + ".txt");
 
 
                     writer.WriteLine("Rectangle_s = new Rectangle(" + meta.Get_rec(1).X + "," + meta.Get_rec(1).Y + ", 32, 32);");
@@ -840,7 +840,7 @@ namespace WindowsGame3
                 // zapis goes false after a save, so holding S does not save again. Any edit sets
                 // it back to true.
                 zapis = false;
-                msg = "Zapisano w " + Directory.GetCurrentDirectory() + "\\mod\\lvl\\twoje plansze";
+                msg = "Zapisano w " + Directory.GetCurrentDirectory() + "/mod/lvl/twoje plansze";
             }
            
 

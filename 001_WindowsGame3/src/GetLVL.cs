@@ -227,11 +227,12 @@ namespace WindowsGame3
                 else
                 {
                     GetPrivateProfileString("Drzwi", "p" + i, "ERROR", temp, 255, path_file_ini);
+                    // The editor saves horizontal doors (64 by 12) with p = 1 and vertical ones with p = 0.
                     if (temp.ToString() == "1")
-                        drzwipion.Add(new sciana(b, new Rectangle(Convert.ToInt32(return_ini_x) - 16,
+                        drzwipoziom.Add(new sciana(b, new Rectangle(Convert.ToInt32(return_ini_x) - 16,
                             Convert.ToInt32(return_ini_y) + 10, 64, 12),i-1));
                     if (temp.ToString() == "0")
-                        drzwipoziom.Add(new sciana(a, new Rectangle(Convert.ToInt32(return_ini_x) + 10,
+                        drzwipion.Add(new sciana(a, new Rectangle(Convert.ToInt32(return_ini_x) + 10,
                             Convert.ToInt32(return_ini_y) - 16, 12, 64),i-1));
 
                 }

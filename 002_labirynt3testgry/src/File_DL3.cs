@@ -156,12 +156,13 @@ namespace labirynt_3__test_gry
 
                 String Return_ini_px,
                        Return_ini_py;
-                // Door i pairs with key i by the shared index. A door with no matching key entry
-                // ends the whole door list, not just that door.
-                GetPrivateProfileString("Klucze", "x" + i, "ERROR", sb, 255, path_file_ini);
+                // Door i pairs with key i - 1: the editor saves a door with ID n as x(n+1) and its
+                // key as xn. A door with no matching key entry ends the whole door list, not just
+                // that door.
+                GetPrivateProfileString("Klucze", "x" + (i - 1), "ERROR", sb, 255, path_file_ini);
                 Return_ini_px = sb.ToString();
 
-                GetPrivateProfileString("Klucze", "y" + i, "ERROR", sb, 255, path_file_ini);
+                GetPrivateProfileString("Klucze", "y" + (i - 1), "ERROR", sb, 255, path_file_ini);
                 Return_ini_py = Convert.ToString(sb);
                 if (Return_ini_px == "ERROR" || Return_ini_py == "ERROR")
                     return;

@@ -302,9 +302,9 @@ namespace labirynt_3__test_gry
 			// The first two groups are built in and read progress under a key containing "True".
 			// Other groups are mods, and they are treated as missing when their 1.DL3 file does
 			// not exist.
-			if(Menu.grupy_plansz.getindex()<2) licznik=Convert.ToInt32(Ustawienia.odczyt("lvl_True"+Menu.grupy_plansz.gettext(),"0"));
+			if(Menu.grupy_plansz.getindex()<2) licznik=Convert.ToInt32(Ustawienia.odczyt("lvl_True"+Menu.grupy_plansz.gettext(),"1"));
 			else {
-				licznik=Convert.ToInt32(Ustawienia.odczyt("lvl_"+Menu.grupy_plansz.gettext(),"0"));
+				licznik=Convert.ToInt32(Ustawienia.odczyt("lvl_"+Menu.grupy_plansz.gettext(),"1"));
 				if(System.IO.File.Exists("mod/lvl/"+Meta.load_name+"/1.DL3")==false) {
 					licznik=-1;
 				}
@@ -643,6 +643,7 @@ namespace labirynt_3__test_gry
 			
 			
 			font_lvl=Content.Load<SpriteFont>("SpriteFont1");
+			menu_plansz.font2=Content.Load<SpriteFont>("Arial48");
 			Program.splash_screen.setimage(90,"Ładowanie pozostalych tekstur i dźwieku ...");
 			backgorund_kula=Content.Load<Texture2D>("player/czerwonakula");
 			gameplay=Content.Load<Song>("game1");
@@ -820,6 +821,7 @@ namespace labirynt_3__test_gry
 					pause=true;
 				}
 			}
+			menu_czasow.Update();
 			if(StanGry==game_stan.game_menu) {
 				menu_glowne.Update();
 			}
@@ -845,7 +847,7 @@ namespace labirynt_3__test_gry
 
 			if(StanGry==game_stan.Game_end) {
 				spriteBatch.Begin();
-				
+				menu_czasow.Draw(spriteBatch);
 				spriteBatch.End();
 			}
 			

@@ -136,7 +136,7 @@ namespace labirynt_3__test_gry
             rozdzielczosc[18] = "2560 x 2048";
 
             // Pobieranie wszystkich grup plansz
-            string[] sciezki=System.IO.Directory.GetDirectories("mod\\lvl\\","*");
+            string[] sciezki=System.IO.Directory.GetDirectories("mod/lvl/","*");
             // The two built-in groups take indexes 0 and 1, so folder groups start at index 2.
             // With 3 folders the array holds 5 entries.
             tab_grupy_plansz=new string[sciezki.Length+2];
@@ -144,9 +144,9 @@ namespace labirynt_3__test_gry
             tab_grupy_plansz[1] = "Plansze - Labirynt 2";
             for (int i = 2; i < sciezki.Length + 2; i++)
             {
-                // Strips the prefix to leave the folder name, e.g. "mod\\lvl\\Moje" becomes
+                // Strips the prefix to leave the folder name, e.g. "mod/lvl/Moje" becomes
                 // "Moje".
-                tab_grupy_plansz[i] = sciezki[i - 2].Replace("mod\\lvl\\", "");
+                tab_grupy_plansz[i] = sciezki[i - 2].Replace("mod/lvl/", "");
             }
 
             // Inne

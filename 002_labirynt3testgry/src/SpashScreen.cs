@@ -12,6 +12,7 @@ namespace labirynt_3__test_gry
     {
         const string SDL = "libSDL2-2.0.so.0";
         [DllImport(SDL)] static extern int SDL_Init(uint flags);
+        [DllImport(SDL)] static extern bool SDL_SetHint(string name, string value);
         [DllImport(SDL)] static extern IntPtr SDL_CreateWindow(string title, int x, int y, int w, int h, uint flags);
         [DllImport(SDL)] static extern IntPtr SDL_CreateRenderer(IntPtr window, int index, uint flags);
         [DllImport(SDL)] static extern void SDL_SetWindowTitle(IntPtr window, string title);
@@ -31,6 +32,9 @@ namespace labirynt_3__test_gry
         public void Show()
         {
             SDL_Init(0x20); // SDL_INIT_VIDEO
+            // Without this hint SDL tries an OpenGL context for the window surface, which breaks
+            // MonoGame's shaders later in the same process.
+            SDL_SetHint("SDL_FRAMEBUFFER_ACCELERATION", "0");
             // SDL_WINDOWPOS_CENTERED, SDL_WINDOW_BORDERLESS; renderer: SDL_RENDERER_SOFTWARE
             window = SDL_CreateWindow("Labirynt", 0x2FFF0000, 0x2FFF0000, width, height, 0x10);
             renderer = SDL_CreateRenderer(window, -1, 0x1);
