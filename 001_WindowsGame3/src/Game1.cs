@@ -625,19 +625,17 @@ namespace WindowsGame3
                     // Switch wall IDs start at 1 and come in pairs: IDs 1,2 map to switch 0 and
                     // IDs 3,4 map to switch 1. For example, ID 4 gives (5/2)-1 = 1.
                     i = ((so.ID + 1) / 2) - 1;
-                    // The Pozycja1 or Pozycja2 section is chosen by alternating over list order,
-                    // not by whether the ID is odd or even.
-                    if (poz == 0)
+                    // Odd IDs are the Pozycja1 end and even IDs the Pozycja2 end, as GetLVL reads
+                    // them back.
+                    if (so.ID % 2 == 1)
                     {
                         WritePrivateProfileString("Pozycja1", "x" + Convert.ToString(i), Convert.ToString(so.Rectangle_s.X), path_ini);
                         WritePrivateProfileString("Pozycja1", "y" + Convert.ToString(i), Convert.ToString(so.Rectangle_s.Y), path_ini);
-                        poz = 1;
                     }
                     else
                     {
                         WritePrivateProfileString("Pozycja2", "x" + Convert.ToString(i), Convert.ToString(so.Rectangle_s.X), path_ini);
                         WritePrivateProfileString("Pozycja2", "y" + Convert.ToString(i), Convert.ToString(so.Rectangle_s.Y), path_ini);
-                        poz = 0;
                     }
                 }
 
