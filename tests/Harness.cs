@@ -111,10 +111,14 @@ namespace Tests
             XTestFakeButtonEvent(Display(), button, true, 0);
             XFlush(Display());
             Thread.Sleep(30);
-            Frames(game);
-            XTestFakeButtonEvent(Display(), button, false, 0);
-            XFlush(Display());
-            Thread.Sleep(30);
+            try { Frames(game); }
+            finally
+            {
+                // Released even when the frame throws, so the next test does not start with the button held.
+                XTestFakeButtonEvent(Display(), button, false, 0);
+                XFlush(Display());
+                Thread.Sleep(30);
+            }
             Frames(game);
         }
     }

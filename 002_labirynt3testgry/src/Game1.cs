@@ -364,10 +364,10 @@ namespace labirynt_3__test_gry
 				}
 			}
 			else {
-				int ilosc_plansz = 0;
+				int ilosc_plansz = 34;
 				// This counts level files 1.DL3, 2.DL3 and so on until the first one missing,
 				// checking up to 34 files. If 1.DL3 is missing, the count is forced to 1 to avoid
-				// dividing by zero. If all 34 files exist, the count stays 0.
+				// dividing by zero. If all 34 files exist, the count stays 34.
 				for (int ilosc_plansz_indefikator = 1; ilosc_plansz_indefikator < 35; ilosc_plansz_indefikator++)
 				{
 					if(File.Exists("mod/lvl/"+Meta.load_name+"/"+ilosc_plansz_indefikator+".DL3")==false) {
