@@ -502,6 +502,8 @@ namespace labirynt_3__test_gry
 			graphics.PreferredBackBufferWidth=Convert.ToInt32(Ustawienia.odczyt("obraz_Width","800"));
 			
 			patch_DL3=patch;
+			// A level file belongs to no group: the times screen after its exit shows an empty name.
+			Meta.load_name="";
 			for_file=true;
 			StanGry=game_stan.Game_inGame;
 		}
