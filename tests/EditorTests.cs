@@ -19,10 +19,7 @@ namespace Tests
     {
         const string Saved = "mod/lvl/twoje plansze/";
 
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
-        static List<WindowsGame3.sciana> L(Ed ed, string list) => F<List<WindowsGame3.sciana>>(ed, list);
+        static List<WindowsGame3.sciana> L(Ed ed, string list) => Harness.Field<List<WindowsGame3.sciana>>(ed, list);
 
         /// <summary>Rectangle and ID of each object of a list, in list order.</summary>
         static string Objs(Ed ed, string list) => string.Join(" ", L(ed, list).Select(s => s.Rectangle_s + "#" + s.ID));
@@ -86,11 +83,11 @@ namespace Tests
             {
                 using (var ed = NewEditor())
                 {
-                    Assert.Equal(new Rectangle(100, 100, 600, 400), F<Rectangle>(ed, "obszar"));
-                    Assert.Equal(new Rectangle(0, 744, 1024, 20), F<Rectangle>(ed, "gora"));
-                    Assert.Equal(new Rectangle(1004, 0, 20, 764), F<Rectangle>(ed, "lewy"));
+                    Assert.Equal(new Rectangle(100, 100, 600, 400), Harness.Field<Rectangle>(ed, "obszar"));
+                    Assert.Equal(new Rectangle(0, 744, 1024, 20), Harness.Field<Rectangle>(ed, "gora"));
+                    Assert.Equal(new Rectangle(1004, 0, 20, 764), Harness.Field<Rectangle>(ed, "lewy"));
                     Assert.Empty(L(ed, "sciany"));
-                    Assert.Equal(new Rectangle(768, 0, 32, 32), F<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
+                    Assert.Equal(new Rectangle(768, 0, 32, 32), Harness.Field<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
 
                     // Draw paints the grid's areas: the 800x600 tint over the background.
                     var gd = ed.GraphicsDevice;
@@ -116,7 +113,7 @@ namespace Tests
                 using (var ed = BuildLevel())
                 {
                     Assert.Equal("{X:160 Y:128 Width:32 Height:32}#0", Objs(ed, "sciany"));
-                    Assert.Equal(new Rectangle(192, 128, 32, 32), F<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
+                    Assert.Equal(new Rectangle(192, 128, 32, 32), Harness.Field<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
                     Assert.Equal("{X:224 Y:128 Width:32 Height:32}#0", Objs(ed, "podlogi"));
                     Assert.Equal("{X:260 Y:200 Width:20 Height:20}#0", Objs(ed, "pochodnia"));
                     Assert.Equal("{X:298 Y:112 Width:12 Height:64}#0", Objs(ed, "drzwi1"));
@@ -124,8 +121,8 @@ namespace Tests
                     Assert.Equal("{X:470 Y:150 Width:16 Height:16}#0 {X:480 Y:230 Width:16 Height:16}#1", Objs(ed, "klucz"));
                     Assert.Equal("{X:512 Y:128 Width:32 Height:32}#0", Objs(ed, "przycisk"));
                     Assert.Equal("{X:576 Y:128 Width:32 Height:32}#1 {X:640 Y:128 Width:32 Height:32}#2", Objs(ed, "sciany_przyciskow"));
-                    Assert.Equal(new Rectangle(300, 300, 20, 20), F<Rectangle>(ed, "kulkarec"));
-                    Assert.Equal(10L, F<long>(ed, "ilosc_obj"));
+                    Assert.Equal(new Rectangle(300, 300, 20, 20), Harness.Field<Rectangle>(ed, "kulkarec"));
+                    Assert.Equal(10L, Harness.Field<long>(ed, "ilosc_obj"));
 
                     // A wall is not laid over another wall.
                     Place(ed, Keys.D1, 170, 140);
@@ -144,7 +141,7 @@ namespace Tests
                     foreach (var o in Level) Harness.Click(ed, o.x, o.y, 3);
                     foreach (var list in new[] { "sciany", "podlogi", "pochodnia", "drzwi1", "drzwi2", "klucz", "przycisk", "sciany_przyciskow" })
                         Assert.Empty(L(ed, list));
-                    Assert.Equal(0L, F<long>(ed, "ilosc_obj"));
+                    Assert.Equal(0L, Harness.Field<long>(ed, "ilosc_obj"));
                 }
             });
         }
@@ -190,7 +187,7 @@ namespace Tests
                     Place(ed, Keys.D1, 176, 144);
                     Save(ed);   // the start is still at (780,32)
                     Assert.False(Directory.Exists(Saved));
-                    Assert.StartsWith("Respawn nie jest", F<string>(ed, "msg"));
+                    Assert.StartsWith("Respawn nie jest", Harness.Field<string>(ed, "msg"));
 
                     Harness.Click(ed, 300, 300, 2);
                     Save(ed);
@@ -215,9 +212,9 @@ namespace Tests
                 using (var ed = Start(new Ed(Saved + "1.DL3")))
                 {
                     Assert.Equal(before, lists.Select(l => Objs(ed, l)).ToArray());
-                    Assert.Equal(new Rectangle(192, 128, 32, 32), F<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
-                    Assert.Equal(new Rectangle(300, 300, 20, 20), F<Rectangle>(ed, "kulkarec"));
-                    Assert.Equal(10L, F<long>(ed, "ilosc_obj"));
+                    Assert.Equal(new Rectangle(192, 128, 32, 32), Harness.Field<WindowsGame3.sciana>(ed, "meta").Rectangle_s);
+                    Assert.Equal(new Rectangle(300, 300, 20, 20), Harness.Field<Rectangle>(ed, "kulkarec"));
+                    Assert.Equal(10L, Harness.Field<long>(ed, "ilosc_obj"));
                 }
             });
         }
@@ -248,17 +245,17 @@ namespace Tests
                     Assert.Equal(new Rectangle(260, 200, 16, 16), Gm.lista_pochodnie.Single().rec_wyswietlanie);
                     Assert.Equal(2, Gm.Lista_drzwi.Count);
                     var (v, h) = (Gm.Lista_drzwi[0], Gm.Lista_drzwi[1]);
-                    Assert.Equal(new Rectangle(288, 128, 32, 32), F<Rectangle>(v, "poz_zderzenia"));
-                    Assert.Equal(new Rectangle(470, 150, 16, 16), F<Rectangle>(v, "rec_klucz"));
+                    Assert.Equal(new Rectangle(288, 128, 32, 32), Harness.Field<Rectangle>(v, "poz_zderzenia"));
+                    Assert.Equal(new Rectangle(470, 150, 16, 16), Harness.Field<Rectangle>(v, "rec_klucz"));
                     Assert.Equal(new Rectangle(298, 112, 12, 32), v.jeden.rec_sciana);   // vertical halves
-                    Assert.Equal(new Rectangle(384, 128, 32, 32), F<Rectangle>(h, "poz_zderzenia"));
-                    Assert.Equal(new Rectangle(480, 230, 16, 16), F<Rectangle>(h, "rec_klucz"));
+                    Assert.Equal(new Rectangle(384, 128, 32, 32), Harness.Field<Rectangle>(h, "poz_zderzenia"));
+                    Assert.Equal(new Rectangle(480, 230, 16, 16), Harness.Field<Rectangle>(h, "rec_klucz"));
                     Assert.Equal(new Rectangle(368, 138, 32, 12), h.jeden.rec_sciana);   // horizontal halves
                     var sw = Gm.Lista_przelaczniki.Single();
                     Assert.Equal(new Rectangle(512, 128, 32, 32), sw.poz_pstryczek);
-                    Assert.Equal(new Rectangle(576, 128, 32, 32), F<Rectangle>(sw, "poz1_wall"));
-                    Assert.Equal(new Rectangle(640, 128, 32, 32), F<Rectangle>(sw, "poz2_wall"));
-                    Assert.Equal(new Rectangle(192, 128, 32, 32), F<Rectangle>(Gm.meta, "Rectangle_s"));
+                    Assert.Equal(new Rectangle(576, 128, 32, 32), Harness.Field<Rectangle>(sw, "poz1_wall"));
+                    Assert.Equal(new Rectangle(640, 128, 32, 32), Harness.Field<Rectangle>(sw, "poz2_wall"));
+                    Assert.Equal(new Rectangle(192, 128, 32, 32), Harness.Field<Rectangle>(Gm.meta, "Rectangle_s"));
                     Assert.Equal(new Rectangle(300, 300, 20, 20), Gm.meta.respawn);
                     Assert.Equal(new Point(300, 300), Gm.tab_player[0].aktualna_pozycja.Location);
                 }
@@ -275,8 +272,8 @@ namespace Tests
                 {
                     var pp = ed.GraphicsDevice.PresentationParameters;
                     Assert.Equal((640, 480, false), (pp.BackBufferWidth, pp.BackBufferHeight, pp.IsFullScreen));
-                    Assert.Equal(new Rectangle(0, 460, 640, 20), F<Rectangle>(ed, "gora"));
-                    Assert.Equal(new Rectangle(620, 0, 20, 480), F<Rectangle>(ed, "lewy"));
+                    Assert.Equal(new Rectangle(0, 460, 640, 20), Harness.Field<Rectangle>(ed, "gora"));
+                    Assert.Equal(new Rectangle(620, 0, 20, 480), Harness.Field<Rectangle>(ed, "lewy"));
                 }
             });
         }

@@ -13,10 +13,8 @@ namespace Tests
             Harness.Run(() =>
             {
                 Harness.NewWorkDir();
-                Program.splash_screen = new SpashScreen();
-                using (var game = new Game1())
+                using (var game = Harness.StartGame())
                 {
-                    Harness.Frames(game);
                     var wall = new sciana(game, new Rectangle(100, 100, 32, 32));
                     // The leader's centre is level with the wall's centre, left of it: shadows point right.
                     Game1.tab_player[0].aktualna_pozycja = new Rectangle(0, 106, 20, 20);

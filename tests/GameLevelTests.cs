@@ -20,10 +20,7 @@ namespace Tests
         static Game1 Start(string file = null)
         {
             Game1.randObj = new Random(1);
-            Program.splash_screen = new SpashScreen();
-            var game = file == null ? new Game1() : new Game1(file);
-            Harness.Frames(game, 3);
-            return game;
+            return Harness.StartGame(file == null ? null : () => new Game1(file));
         }
 
         /// <summary>The new-game path through the handlers the menu buttons are wired to.</summary>
@@ -37,17 +34,8 @@ namespace Tests
             Harness.Frames(game, 2);
         }
 
-        static void Settle(Game1 game)
-        {
-            var boxes = new[] { Menu.menu_glowne, Menu.menu_plansz, Menu.menu_plansz2, Menu.menu_plansz3 };
-            for (int i = 0; i < 300 && boxes.Any(b => b.ustawienia.poz.X != b.next_poz.X); i++) Harness.Frames(game);
-            Harness.Frames(game);
-        }
-
         static player P(int i = 0) => Game1.tab_player[i];
         static Rectangle World(Rectangle r) => new Rectangle(r.X - Game1.min_x, r.Y - Game1.min_y, r.Width, r.Height);
-        static T Get<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         static T GetStatic<T>(Type t, string name) =>
             (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
@@ -70,7 +58,7 @@ namespace Tests
         {
             WalkUntilStopped(game, Keys.A, Keys.S);
             Assert.True(World(P().aktualna_pozycja).Intersects(new Rectangle(32, 544, 32, 32)));
-            long before = Get<time>(game, "devicetime").timeall;
+            long before = Harness.Field<time>(game, "devicetime").timeall;
             Harness.Press(game, 1, Keys.E);
             Harness.Frames(game);
             return before;
@@ -101,12 +89,12 @@ namespace Tests
                 Ustawienia.zapis("lvl_True" + L2, "3");
                 using (var game = Start())
                 {
-                    Harness.Click(game, Menu.nowa_gra); Settle(game);
-                    Harness.Click(game, Menu.gra_odkrywca); Settle(game);
+                    Harness.Click(game, Menu.nowa_gra); Harness.Settle(game);
+                    Harness.Click(game, Menu.gra_odkrywca); Harness.Settle(game);
                     Assert.True(Game1.odkrywca);
                     Harness.Click(game, Menu.grupy_plansz.prawy);
                     Assert.Equal(L2, Menu.grupy_plansz.gettext());
-                    Harness.Click(game, Menu.dalej_plansze2); Settle(game);
+                    Harness.Click(game, Menu.dalej_plansze2); Harness.Settle(game);
                     Assert.Equal("Plansza nr 1", Menu.TabBox_plansze.gettext());
                     Harness.Click(game, Menu.TabBox_plansze.lewy);   // wraps to the last unlocked level
                     Assert.Equal("Plansza nr 3", Menu.TabBox_plansze.gettext());
@@ -150,14 +138,14 @@ namespace Tests
                 {
                     Play(game, L2, 3);
                     Harness.Press(game, 1, Keys.Tab);
-                    Assert.Equal(0, Get<byte>(game, "scrol"));         // alone: nobody to lead
+                    Assert.Equal(0, Harness.Field<byte>(game, "scrol"));         // alone: nobody to lead
                     Assert.False(P(1).ingame);
                     Harness.Press(game, 2, Keys.G);                  // player 2 joins with its first key
                     Assert.True(P(1).ingame);
                     Harness.Press(game, 1, Keys.Tab);
-                    Assert.Equal(1, Get<byte>(game, "scrol"));
+                    Assert.Equal(1, Harness.Field<byte>(game, "scrol"));
                     Harness.Press(game, 1, Keys.Tab);
-                    Assert.Equal(0, Get<byte>(game, "scrol"));
+                    Assert.Equal(0, Harness.Field<byte>(game, "scrol"));
                 }
             });
         }
@@ -241,10 +229,10 @@ namespace Tests
                     Play(game, L3, 4);
                     var mumia = Assert.Single(Game1.Lista_mumi);
                     Assert.Equal(2, Game1.Lista_duchow.Count);
-                    Rectangle start = World(Get<Rectangle>(mumia, "rec"));
+                    Rectangle start = World(Harness.Field<Rectangle>(mumia, "rec"));
                     Harness.Frames(game, 60);
-                    Assert.NotEqual(start, World(Get<Rectangle>(mumia, "rec")));
-                    P().aktualna_pozycja = P().nastepna_pozycja = Get<Rectangle>(mumia, "rec");
+                    Assert.NotEqual(start, World(Harness.Field<Rectangle>(mumia, "rec")));
+                    P().aktualna_pozycja = P().nastepna_pozycja = Harness.Field<Rectangle>(mumia, "rec");
                     Harness.Frames(game, 2);
                     Assert.True(P().hp < 100);
                 }
@@ -264,7 +252,7 @@ namespace Tests
                     Harness.Press(game, 1, Keys.Escape);
                     Assert.Equal(game_stan.game_menu, Game1.StanGry);
                     Assert.True(Game1.pause);
-                    Settle(game);
+                    Harness.Settle(game);
                     Harness.Click(game, Menu.kontynuuj);
                     Assert.Equal(game_stan.Game_inGame, Game1.StanGry);
                     Assert.Equal(3, Meta.lvl);
@@ -442,7 +430,7 @@ namespace Tests
                     Game1.Lista_drzwi = new List<drzwi> { door };
                     Game1.lista_pochodnie.Clear();
                     player a = P(0), b = P(1);
-                    bool Open() => Get<bool>(door, "open");
+                    bool Open() => Harness.Field<bool>(door, "open");
                     void At(player p, int x, int y) => p.aktualna_pozycja = new Rectangle(x, y, 20, 20);
 
                     At(a, 205, 205);

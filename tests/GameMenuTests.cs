@@ -15,41 +15,18 @@ namespace Tests
     /// <summary>The menu of a real Game1, built as Program.Main builds it, driven by clicks and frames.</summary>
     public class GameMenuTests
     {
-        static Game1 NewGame(Func<Game1> create = null)
-        {
-            Program.splash_screen = new SpashScreen();
-            Program.splash_screen.Show();
-            var game = create != null ? create() : new Game1();
-            Harness.Frames(game, 3);
-            return game;
-        }
-
         /// <summary>A fresh working folder, optional setup (settings, level groups), a started game.</summary>
         static void Play(Action<Game1> test, Action setup = null) => Harness.Run(() =>
         {
             Harness.NewWorkDir();
             setup?.Invoke();
-            using var game = NewGame();
+            using var game = Harness.StartGame();
             test(game);
         });
 
         static void Store(params string[] pairs) { for (int i = 0; i < pairs.Length; i += 2) Ustawienia.zapis(pairs[i], pairs[i + 1]); }
 
-        static GrupBox[] Panels => new[] { Menu.menu_glowne, Menu.menu_opcje, Menu.menu_autorzy, Menu.menu_instrukcja,
-            Menu.menu_multiplayer, Menu.menu_wyjscia, Menu.menu_plansz, Menu.menu_plansz2, Menu.menu_plansz3 };
-
-        /// <summary>Frames until every panel is at next_poz and enabled again.</summary>
-        static void Settle(Game1 game)
-        {
-            for (int i = 0; i < 300; i++)
-            {
-                if (Array.TrueForAll(Panels, p => p.ustawienia.poz.X == p.next_poz.X && p.ustawienia.Enable)) return;
-                Harness.Frames(game);
-            }
-            throw new Exception("menu panels did not stop sliding");
-        }
-
-        static void Go(Game1 game, object control) { Settle(game); Harness.Click(game, control); Settle(game); }
+        static void Go(Game1 game, object control) { Harness.Settle(game); Harness.Click(game, control); Harness.Settle(game); }
 
         static void AssertShown(GrupBox panel) => Assert.Equal((Game1.max_x - 402) / 2, (int)panel.ustawienia.poz.X);
 
@@ -58,16 +35,13 @@ namespace Tests
         static (int, int) Size(Game1 game) =>
             (game.GraphicsDevice.PresentationParameters.BackBufferWidth, game.GraphicsDevice.PresentationParameters.BackBufferHeight);
 
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static string Text(Label label) => Field<string>(label, "text");
+        static string Text(Label label) => Harness.Field<string>(label, "text");
 
         /// <summary>A checkbox reacts only on its box, long_text pixels right of its rectangle.</summary>
         static void ClickCheckBox(Game1 game, CheckBox box)
         {
-            var poz = Field<Rectangle>(box, "poz");
-            Harness.Click(game, poz.X + Field<int>(box, "long_text") + poz.Width / 2, poz.Center.Y);
+            var poz = Harness.Field<Rectangle>(box, "poz");
+            Harness.Click(game, poz.X + Harness.Field<int>(box, "long_text") + poz.Width / 2, poz.Center.Y);
         }
 
         [Fact]
@@ -75,7 +49,7 @@ namespace Tests
         {
             Assert.Equal(game_stan.game_menu, Game1.StanGry);
             Assert.Equal(800, Game1.max_x);
-            Settle(game);
+            Harness.Settle(game);
             AssertShown(Menu.menu_glowne);
         });
 
@@ -134,7 +108,7 @@ namespace Tests
         public void OptionsAreSavedAppliedAndKeptAfterARestart() => Harness.Run(() =>
         {
             Harness.NewWorkDir();
-            using (var game = NewGame())
+            using (var game = Harness.StartGame())
             {
                 Go(game, Menu.opcje);
                 AssertShown(Menu.menu_opcje);
@@ -145,14 +119,14 @@ namespace Tests
                 Assert.Equal((1024, 600), Size(game));
                 Assert.Equal((1024, 600), (Game1.max_x, Game1.max_y));
                 AssertShown(Menu.menu_glowne);
-                Assert.Equal(575, Field<Rectangle>(Menu.info, "poz").Y);
+                Assert.Equal(575, Harness.Field<Rectangle>(Menu.info, "poz").Y);
                 Assert.False(dzwieki.sound_play);
                 Assert.Equal(10000, GrupBox.przyspieszenie);
                 Assert.Equal("1024 600 False True False False", string.Join(" ", Array.ConvertAll(new[] {
                     "obraz_Width", "obraz_Height", "obraz_full", "sound_background", "sound_gameplay", "slizg_menu" },
                     k => Ustawienia.odczyt(k, "-"))));
             }
-            using (var game = NewGame())
+            using (var game = Harness.StartGame())
             {
                 Assert.Equal((1024, 600), Size(game));
                 Assert.Equal(600, Game1.max_y);
@@ -191,7 +165,7 @@ namespace Tests
             Go(game, Menu.nowa_gra);
             Go(game, Menu.normalna_gra);
             Go(game, Menu.dalej_plansze2);
-            Settle(game);
+            Harness.Settle(game);
             Harness.Click(game, Menu.Graj_plansze3);
             Assert.Equal(game_stan.Game_inGame, Game1.StanGry);
             Harness.Press(game, 1, Keys.Escape);
@@ -205,16 +179,16 @@ namespace Tests
         public void CommandLineSetsWidthHeightAndFullScreen() => Harness.Run(() =>
         {
             Harness.NewWorkDir();
-            using (var game = NewGame(() => new Game1("1024", "768", "0")))
+            using (var game = Harness.StartGame(() => new Game1("1024", "768", "0")))
             {
                 Assert.Equal((1024, 768), Size(game));
                 Assert.Equal((1024, 768), (Game1.max_x, Game1.max_y));
                 Assert.False(game.GraphicsDevice.PresentationParameters.IsFullScreen);
-                Settle(game);
+                Harness.Settle(game);
                 AssertShown(Menu.menu_glowne);
                 Assert.Equal("-", Ustawienia.odczyt("obraz_Width", "-"));
             }
-            using (var game = NewGame(() => new Game1("800", "600", "1")))
+            using (var game = Harness.StartGame(() => new Game1("800", "600", "1")))
                 Assert.True(game.GraphicsDevice.PresentationParameters.IsFullScreen);
         });
 
@@ -246,7 +220,7 @@ namespace Tests
 #pragma warning disable SYSLIB0014
             var old = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
-            try { game = NewGame(); }
+            try { game = Harness.StartGame(); }
             finally { WebRequest.DefaultWebProxy = old; listener.Stop(); }
 #pragma warning restore SYSLIB0014
             server.Wait(5000);
@@ -268,7 +242,7 @@ namespace Tests
                 float x = newsy.poz.X;
                 Harness.Frames(game, 3);
                 Assert.Equal(x, newsy.poz.X);
-                var info = Field<Rectangle>(Menu.info, "poz");
+                var info = Harness.Field<Rectangle>(Menu.info, "poz");
                 Harness.MoveMouse(game, info.Center.X, info.Center.Y);
                 Harness.Frames(game, 3);
                 Assert.True(newsy.poz.X <= x - 3, "the ticker runs while the i button is hovered");

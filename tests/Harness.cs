@@ -51,6 +51,35 @@ namespace Tests
             return dir;
         }
 
+        /// <summary>A Game1 built as Program.Main builds it: the splash shown first, then three frames.</summary>
+        public static labirynt_3__test_gry.Game1 StartGame(Func<labirynt_3__test_gry.Game1> create = null)
+        {
+            labirynt_3__test_gry.Program.splash_screen = new labirynt_3__test_gry.SpashScreen();
+            labirynt_3__test_gry.Program.splash_screen.Show();
+            var game = create != null ? create() : new labirynt_3__test_gry.Game1();
+            Frames(game, 3);
+            return game;
+        }
+
+        /// <summary>Frames until every menu panel is at next_poz and enabled again.</summary>
+        public static void Settle(Game game)
+        {
+            var panels = new[] { labirynt_3__test_gry.Menu.menu_glowne, labirynt_3__test_gry.Menu.menu_opcje,
+                labirynt_3__test_gry.Menu.menu_autorzy, labirynt_3__test_gry.Menu.menu_instrukcja,
+                labirynt_3__test_gry.Menu.menu_multiplayer, labirynt_3__test_gry.Menu.menu_wyjscia,
+                labirynt_3__test_gry.Menu.menu_plansz, labirynt_3__test_gry.Menu.menu_plansz2, labirynt_3__test_gry.Menu.menu_plansz3 };
+            for (int i = 0; i < 300; i++)
+            {
+                if (Array.TrueForAll(panels, p => p.ustawienia.poz.X == p.next_poz.X && p.ustawienia.Enable)) return;
+                Frames(game);
+            }
+            throw new Exception("menu panels did not stop sliding");
+        }
+
+        /// <summary>An instance field of an object, public or not.</summary>
+        public static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
         public static void Frames(Game game, int count = 1)
         {
             for (int i = 0; i < count; i++)
@@ -100,7 +129,7 @@ namespace Tests
         /// <summary>A left click in the middle of a menu control (its private rectangle poz).</summary>
         public static void Click(Game game, object control)
         {
-            var poz = (Rectangle)control.GetType().GetField("poz", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+            var poz = Field<Rectangle>(control, "poz");
             Click(game, poz.Center.X, poz.Center.Y);
         }
 
