@@ -51,7 +51,7 @@ namespace Tests
             Assert.Equal(800, Game1.max_x);
             Harness.Settle(game);
             AssertShown(Menu.menu_glowne);
-        });
+        }, () => File.Delete("ustawienia.set"));   // a first run: no settings store yet
 
         [Fact]
         public void InstructionsRightArrowShowsTheNextPage() => Play(game =>

@@ -26,9 +26,9 @@ namespace WindowsGame3
             bool y = File.Exists(path);
             if (!y) { File.Create(path).Dispose(); }
             odczytywanie_pliku();
-            // This is a substring test on the raw text, so a key that is part of another key or of
-            // a value also counts as present.
-            y = seting.Contains(parametr);
+            // Only a key that is already stored in the parsed settings counts as present.
+            ciencie_pliku();
+            y = tablica.ContainsKey(parametr);
             if (y == true)
             {
                 ciencie_pliku();
