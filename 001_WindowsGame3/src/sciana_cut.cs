@@ -4,7 +4,7 @@ using System.Xml;
 namespace WindowsGame3
 {
     /// <summary>
-    /// XmlSerializer handles only public members, so these private fields are not written.
+    /// XmlSerializer handles only public members, so these private fields are written through public properties.
     /// </summary>
     public class sciana_cut
     {
@@ -12,6 +12,20 @@ namespace WindowsGame3
         int x;
         [XmlElement("Y")]
         int y;
+
+        [XmlElement("X")]
+        public int X
+        {
+            get { return x; }
+            set { x = value; }
+        }
+
+        [XmlElement("Y")]
+        public int Y
+        {
+            get { return y; }
+            set { y = value; }
+        }
 
         public sciana_cut()
         {
