@@ -235,6 +235,10 @@ namespace Tests
                     P().aktualna_pozycja = P().nastepna_pozycja = Harness.Field<Rectangle>(mumia, "rec");
                     Harness.Frames(game, 2);
                     Assert.True(P().hp < 100);
+                    Harness.Press(game, 2, Keys.G);                  // player 2 joins at the respawn
+                    P().dead = true;                                 // player 1 lies dead on the mummy
+                    Harness.Frames(game);
+                    Assert.Equal(1, Harness.Field<int>(mumia, "index_min"));   // it hunts the living player
                 }
             });
         }

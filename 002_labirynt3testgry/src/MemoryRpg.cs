@@ -157,7 +157,7 @@ namespace labirynt_3__test_gry
                             tab_player[i].hp--;
                         }
                     }
-                    odleglosc[i] = (pitagoras(tab_player[i].aktualna_pozycja.X, rec.X, tab_player[i].aktualna_pozycja.Y, rec.Y));
+                    odleglosc[i] = tab_player[i].dead ? int.MaxValue : (pitagoras(tab_player[i].aktualna_pozycja.X, rec.X, tab_player[i].aktualna_pozycja.Y, rec.Y));
                 }
                 else
                 {
@@ -165,7 +165,7 @@ namespace labirynt_3__test_gry
                 }
             }
 
-            // Absent players hold int.MaxValue and never win the comparison; if no living player
+            // Absent and dead players hold int.MaxValue and never win the comparison; if no living player
             // is found, index_min stays 0 even when player 0 is out of the game or dead.
             for (int i = 0; i < 4; i++)
             {
