@@ -81,7 +81,8 @@ namespace labirynt_3__test_gry
         /// <param name="ErrorValue"></param>
         public static string odczyt(string parametr, string ErrorValue)
         {
-            // Reads the file on every call; this throws if the file does not exist yet.
+            // Reads the file on every call; a missing file gives ErrorValue.
+            if (!File.Exists(path)) return ErrorValue;
             odczytywanie_pliku();
             ciencie_pliku();
             foreach (var setting in tablica)
