@@ -256,10 +256,9 @@ namespace labirynt_3__test_gry
                         }
                     }
 
-                    // The frame's height is built from Width, not Height, so on vertical doors it
-                    // is 14 pixels high rather than 34.
+                    // The frame is the wall's rectangle grown by one pixel on every side.
                     wall.ramka = new Rectangle(wall.rec_sciana.X - 1,
-                        wall.rec_sciana.Y - 1, wall.rec_sciana.Width+2, wall.rec_sciana.Width+2);
+                        wall.rec_sciana.Y - 1, wall.rec_sciana.Width+2, wall.rec_sciana.Height+2);
                 }
                 // The grid cell is marked as blocked on every shut frame, even while the halves
                 // are still sliding.
@@ -298,7 +297,7 @@ namespace labirynt_3__test_gry
                     }
 
                     wall.ramka = new Rectangle(wall.rec_sciana.X - 1,
-                        wall.rec_sciana.Y - 1, wall.rec_sciana.Width+2, wall.rec_sciana.Width+2);
+                        wall.rec_sciana.Y - 1, wall.rec_sciana.Width+2, wall.rec_sciana.Height+2);
                 }
             }
         }
