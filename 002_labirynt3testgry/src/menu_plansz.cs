@@ -260,8 +260,9 @@ namespace labirynt_3__test_gry
             // ignored.
             if (Mouse.GetState().LeftButton == ButtonState.Pressed)
             {
-                if (on == false)
+                if (on == true)
                 {
+                    on = false;
                     wyjscie.update_przycisk(Game1.mouse_poz);
                     if (lewele == false)
                     {
@@ -482,7 +483,7 @@ namespace labirynt_3__test_gry
                         // This is integer percentage arithmetic. With 3 levels unlocked out of 6,
                         // the result is 3*100/6 = 50. The text is set only when the stored level
                         // is between 1 and 34. Otherwise the previous pack's text remains.
-                        lvl_procent = "Odkryte : " + ((i * 100 / max_lvl)).ToString() + " %";
+                        lvl_procent = "Odkryte : " + ((max_lvl > 0 ? i * 100 / max_lvl : 0)).ToString() + " %";
                         break;
                     }
                 }
