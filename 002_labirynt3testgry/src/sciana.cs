@@ -43,7 +43,7 @@ namespace labirynt_3__test_gry
         {
 
             rec_sciana.X = rec.X; rec_sciana.Y = rec.Y; rec_sciana.Width = rec.Width; rec_sciana.Height = rec.Height;
-            ramka = new Rectangle(rec.X - 1, rec.Y - 1, rec.Width + 2, rec.Width + 2);
+            ramka = new Rectangle(rec.X - 1, rec.Y - 1, rec.Width + 2, rec.Height + 2);
             light = 0;
             Textura = game.Content.Load<Texture2D>(path);
 
@@ -61,7 +61,7 @@ namespace labirynt_3__test_gry
                 // The light is sampled at the tile centre (+16), which assumes 32px tiles. The
                 // light from every source adds up until updateEnd.
                 light += light_par.oswietlenie(rec_sciana.X + 16, rec_sciana.Y + 16);
-                ramka = new Rectangle(rec_sciana.X - 1, rec_sciana.Y - 1, rec_sciana.Width + 2, rec_sciana.Width + 2);
+                ramka = new Rectangle(rec_sciana.X - 1, rec_sciana.Y - 1, rec_sciana.Width + 2, rec_sciana.Height + 2);
                 
         }
         public void updateEnd()
