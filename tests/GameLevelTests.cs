@@ -11,7 +11,7 @@ using labirynt_3__test_gry;
 
 namespace Tests
 {
-    /// <summary>In-game jobs of issue 11 (and issues 7 and 9): new game, play, level files, exit, times screen.</summary>
+    /// <summary>In-game jobs: new game, play, level files, exit, times screen.</summary>
     public class GameLevelTests
     {
         const string L3 = "Plansze - Labirynt 3", L2 = "Plansze - Labirynt 2";
