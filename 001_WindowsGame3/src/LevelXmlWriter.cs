@@ -19,11 +19,6 @@ namespace WindowsGame3
 
         public void zapisz_do_xml(List<sciana> lista, List<Rectangle> rec, List<Rectangle> rec2)
         {
-            List<sciana> scian = new List<sciana>();
-            scian = lista;
-            List<Rectangle> scian_gracz = new List<Rectangle>();
-            scian_gracz = rec;
-
             XmlRootAttribute xRoot = new XmlRootAttribute();
             xRoot.ElementName = "dane_scian";
             xRoot.IsNullable = true;
@@ -52,8 +47,8 @@ namespace WindowsGame3
                 // its own root element: walls first, then players, then goal.
                 sw = new StreamWriter("sciany_serializacja.xml");
 
-                serializer.Serialize(sw, scian);
-                serializer2.Serialize(sw, scian_gracz);
+                serializer.Serialize(sw, lista);
+                serializer2.Serialize(sw, rec);
                 serializer3.Serialize(sw, rec2);
             }
 

@@ -185,9 +185,9 @@ namespace labirynt_3__test_gry
                 // magnitude before being handed to the AI, e.g. min_x = -40 moves player X right
                 // by 40.
                 if (Game1.min_x < 0)
-                    player_tmp.X += (int)Math.Abs((double)Game1.min_x);
+                    player_tmp.X += Math.Abs(Game1.min_x);
                 if (Game1.min_y < 0)
-                    player_tmp.Y += (int)Math.Abs((double)Game1.min_y);
+                    player_tmp.Y += Math.Abs(Game1.min_y);
 
 
 
