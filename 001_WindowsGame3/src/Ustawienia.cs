@@ -31,7 +31,6 @@ namespace WindowsGame3
             y = tablica.ContainsKey(parametr);
             if (y == true)
             {
-                ciencie_pliku();
                 foreach (KeyValuePair<string, string> entry in tablica)
                 {
                     if ((parametr.CompareTo(entry.Key)) == 0)
