@@ -466,8 +466,8 @@ namespace labirynt_3__test_gry
                 // This counts consecutive level files 1.DL3, 2.DL3 and so on in the mod folder,
                 // and stops at the first missing one. For example, with files 1 to 6 present,
                 // max_lvl is 6. If 1.DL3 is missing, max_lvl becomes 0. If every file 1 to 34
-                // exists, the loop never assigns max_lvl, and the value from an earlier call
-                // stays.
+                // exists, max_lvl stays 34.
+                max_lvl = 34;
                 for (int i = 1; i < 35; i++)
                 {
                     if (System.IO.File.Exists(@"mod/lvl/" + Meta.load_name + "/" + i.ToString() + ".DL3") == false)
